@@ -1,0 +1,3 @@
+namespace dalrimex.Infrastructure.DomainEvent;
+
+public abstract record DomainEvent;
